@@ -38,7 +38,7 @@ namespace konfigurator_2._0
             panelContainer.Controls.Add(userControl);
             userControl.BringToFront();
         }
-        bool sidebarExpand = false;
+        bool sidebarExpand = true;
         private string  comport ;
         private string band ;
         string modesNo="";
