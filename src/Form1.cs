@@ -200,9 +200,9 @@ namespace konfigurator_2._0
         }
 
         /// <summary>
-        /// noCb holds the value from whichever relay box changed last. Relay 1 gives 0 or 1, relay
-        /// 2 gives 1 or 2, and relay 3 gives 2 or 3. This forms the same 0 to 3 count read back in
-        /// Readdata.
+        /// noCb holds the value from the relay box that was changed, set after its handler forces the
+        /// lower relays, whose handlers set it too. Relay 1 gives 0 or 1, relay 2 gives 1 or 2, and
+        /// relay 3 gives 2 or 3. This forms the same 0 to 3 count read back in Readdata.
         /// </summary>
         private void cbRelay1_SelectedIndexChanged(object sender, EventArgs e)
         {
@@ -214,8 +214,6 @@ namespace konfigurator_2._0
         private void cbRelay2_SelectedIndexChanged(object sender, EventArgs e)
         {
             
-            noCb = cbRelay2.SelectedIndex+1 ;
-
             // Smooth regulation on relay 2 forces relay 1 into the same mode and locks it, keeping
             // the relays filled in order from relay 1.
             if (cbRelay2.Text == "regulacja płynna" )
@@ -227,12 +225,12 @@ namespace konfigurator_2._0
             {
                 cbRelay1.Enabled = true;
             }
+            noCb = cbRelay2.SelectedIndex+1 ;
         }
 
         private void cbRelay3_SelectedIndexChanged(object sender, EventArgs e)
         {
           
-            noCb = cbRelay3.SelectedIndex +2;
             // Smooth regulation on relay 3 forces and locks relays 1 and 2. Switching relay 3 off
             // unlocks only relay 2.
             if (cbRelay3.Text == "regulacja płynna")
@@ -247,6 +245,7 @@ namespace konfigurator_2._0
                 cbRelay1.Enabled = false;
                 cbRelay2.Enabled = true;
             }
+            noCb = cbRelay3.SelectedIndex +2;
         }
 
         private void Form1_Load(object sender, EventArgs e)
@@ -400,6 +399,10 @@ namespace konfigurator_2._0
                     0, (modbus.frame(0xfe, 0x06, 0x01, "4002", noCb.ToString()).Length));
                 Thread.Sleep(200);
                 progressBar1.Value = 15;
+                serialPort1.Write(modbus.frame(0xfe, 0x06, 0x01, "4004", conv.ToString()), 
+                    0, (modbus.frame(0xfe, 0x06, 0x01, "4004", conv.ToString()).Length));
+                Thread.Sleep(200);
+                progressBar1.Value = 20;
                 serialPort1.Write(modbus.frame(0xfe, 0x06, 0x01, "4005", NapiecieacL1_Max.Text), 
                     0, (modbus.frame(0xfe, 0x06, 0x01, "4005", NapiecieacL1_Max.Text).Length));
                 Thread.Sleep(200);
