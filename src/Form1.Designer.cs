@@ -82,6 +82,10 @@ namespace konfigurator_2._0
             this.labelRelay3 = new System.Windows.Forms.Label();
             this.cbRelay3 = new System.Windows.Forms.ComboBox();
             this.panelUstawieniaSterownika = new System.Windows.Forms.Panel();
+            this.menuStrip1 = new System.Windows.Forms.MenuStrip();
+            this.informacjeToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.adoutToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.asssToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.panelWartoscParametrow.SuspendLayout();
             this.panelPower.SuspendLayout();
             this.panelVoltage.SuspendLayout();
@@ -90,6 +94,7 @@ namespace konfigurator_2._0
             this.panel1.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.menuButton)).BeginInit();
             this.panelUstawieniaSterownika.SuspendLayout();
+            this.menuStrip1.SuspendLayout();
             this.SuspendLayout();
             // 
             // panelWartoscParametrow
@@ -856,12 +861,47 @@ namespace konfigurator_2._0
             this.panelUstawieniaSterownika.Size = new System.Drawing.Size(320, 312);
             this.panelUstawieniaSterownika.TabIndex = 64;
             // 
+            // menuStrip1
+            // 
+            this.menuStrip1.Dock = System.Windows.Forms.DockStyle.None;
+            this.menuStrip1.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.informacjeToolStripMenuItem});
+            this.menuStrip1.Location = new System.Drawing.Point(203, 28);
+            this.menuStrip1.Name = "menuStrip1";
+            this.menuStrip1.Size = new System.Drawing.Size(87, 24);
+            this.menuStrip1.TabIndex = 69;
+            this.menuStrip1.Text = "menuStrip1";
+            // 
+            // informacjeToolStripMenuItem
+            // 
+            this.informacjeToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.adoutToolStripMenuItem,
+            this.asssToolStripMenuItem});
+            this.informacjeToolStripMenuItem.Name = "informacjeToolStripMenuItem";
+            this.informacjeToolStripMenuItem.Size = new System.Drawing.Size(79, 20);
+            this.informacjeToolStripMenuItem.Text = "Informacje";
+            // 
+            // adoutToolStripMenuItem
+            // 
+            this.adoutToolStripMenuItem.Name = "adoutToolStripMenuItem";
+            this.adoutToolStripMenuItem.Size = new System.Drawing.Size(180, 22);
+            this.adoutToolStripMenuItem.Text = "O urządzeniu";
+            this.adoutToolStripMenuItem.Click += new System.EventHandler(this.adoutToolStripMenuItem_Click);
+            // 
+            // asssToolStripMenuItem
+            // 
+            this.asssToolStripMenuItem.Name = "asssToolStripMenuItem";
+            this.asssToolStripMenuItem.Size = new System.Drawing.Size(180, 22);
+            this.asssToolStripMenuItem.Text = "O programie";
+            this.asssToolStripMenuItem.Click += new System.EventHandler(this.asssToolStripMenuItem_Click);
+            // 
             // Form1
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.ClientSize = new System.Drawing.Size(1119, 430);
             this.Controls.Add(this.panelContainer);
+            this.Controls.Add(this.menuStrip1);
             this.Controls.Add(this.labelWP);
             this.Controls.Add(this.labelUS);
             this.Controls.Add(this.panelWartoscParametrow);
@@ -870,6 +910,7 @@ namespace konfigurator_2._0
             this.Controls.Add(this.progressBar1);
             this.Controls.Add(this.error);
             this.Controls.Add(this.pictureBox1);
+            this.MainMenuStrip = this.menuStrip1;
             this.Name = "Form1";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "Konfigurator v.2.0.1";
@@ -887,6 +928,8 @@ namespace konfigurator_2._0
             ((System.ComponentModel.ISupportInitialize)(this.menuButton)).EndInit();
             this.panelUstawieniaSterownika.ResumeLayout(false);
             this.panelUstawieniaSterownika.PerformLayout();
+            this.menuStrip1.ResumeLayout(false);
+            this.menuStrip1.PerformLayout();
             this.ResumeLayout(false);
             this.PerformLayout();
 
@@ -958,5 +1001,9 @@ namespace konfigurator_2._0
         private System.Windows.Forms.Label labelRelay3;
         private System.Windows.Forms.ComboBox cbRelay3;
         private System.Windows.Forms.Panel panelUstawieniaSterownika;
+        private System.Windows.Forms.MenuStrip menuStrip1;
+        private System.Windows.Forms.ToolStripMenuItem informacjeToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem adoutToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem asssToolStripMenuItem;
     }
 }
