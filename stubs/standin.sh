@@ -2,9 +2,9 @@
 # Stand-in for the controller, a device that is not rebuilt. socat links a pseudo-terminal pair:
 # the program's end as /dev/ttyUSB0, the controller's end as stubs/bin/controller, where
 # ControllerStub (built by `dotnet build`) answers; its register writes go to
-# stubs/bin/controller.log. The command given then runs with ptyioctl.so preloaded, since a
-# pseudo-terminal has no modem lines for Mono's SerialPort. What was started is stopped by
-# process id when the command ends, and the command's exit code is kept.
+# stubs/bin/controller.log. The command given then runs with ptyioctl.so preloaded, which gives
+# Mono's SerialPort on a pseudo-terminal what a serial port has (see there). What was started is
+# stopped by process id when the command ends, and the command's exit code is kept.
 # Usage: stubs/standin.sh [--soft HEX] [--hard HEX] COMMAND [ARG...]
 set -u
 here=$(cd "$(dirname "$0")" && pwd)
