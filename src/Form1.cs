@@ -200,9 +200,9 @@ namespace konfigurator_2._0
         }
 
         /// <summary>
-        /// noCb holds the value from the relay box that was changed, set after its handler forces the
-        /// lower relays, whose handlers set it too. Relay 1 gives 0 or 1, relay 2 gives 1 or 2, and
-        /// relay 3 gives 2 or 3. This forms the same 0 to 3 count read back in Readdata.
+        /// noCb is set by the relay box that was changed, after its handler forces the lower relays,
+        /// whose handlers set it too. Relay 1 gives its own index, relays 2 and 3 add the indexes of
+        /// the boxes below them. This forms the same 0 to 3 count read back in Readdata.
         /// </summary>
         private void cbRelay1_SelectedIndexChanged(object sender, EventArgs e)
         {
@@ -225,14 +225,14 @@ namespace konfigurator_2._0
             {
                 cbRelay1.Enabled = true;
             }
-            noCb = cbRelay2.SelectedIndex+1 ;
+            noCb = cbRelay2.SelectedIndex + cbRelay1.SelectedIndex ;
         }
 
         private void cbRelay3_SelectedIndexChanged(object sender, EventArgs e)
         {
           
             // Smooth regulation on relay 3 forces and locks relays 1 and 2. Switching relay 3 off
-            // unlocks only relay 2.
+            // unlocks relay 2, and relay 1 too unless relay 2 is in smooth regulation.
             if (cbRelay3.Text == "regulacja płynna")
             {
                 cbRelay1.Text = "regulacja płynna";
@@ -242,10 +242,10 @@ namespace konfigurator_2._0
             }
             else if(cbRelay3.Text== "wyłączony")
             { 
-                cbRelay1.Enabled = false;
+                cbRelay1.Enabled = cbRelay2.Text != "regulacja płynna";
                 cbRelay2.Enabled = true;
             }
-            noCb = cbRelay3.SelectedIndex +2;
+            noCb = cbRelay3.SelectedIndex + cbRelay2.SelectedIndex + cbRelay1.SelectedIndex;
         }
 
         private void Form1_Load(object sender, EventArgs e)

@@ -121,6 +121,22 @@ namespace konfigurator_2._0.Tests
         }
 
         [Fact]
+        public void OdczytajOfRelaysOffUnlocksRelay1AndCountsNone()
+        {
+            using (var form = Connected())
+            {
+                FormDriver.Field<SerialPort>(form, "serialPort1").Write(new Modbus().frame(254, 6, 1, "4002", "0"), 0, 10);
+                FormDriver.Field<ComboBox>(form, "cbRelay3").SelectedIndex = 1;
+                FormDriver.Click(form, "buttonOdczytaj_Click");
+
+                var cbRelay1 = FormDriver.Field<ComboBox>(form, "cbRelay1");
+                Assert.Equal("wyłączony", cbRelay1.Text);
+                Assert.True(cbRelay1.Enabled);
+                Assert.Equal(0, FormDriver.Field<int>(form, "noCb"));
+            }
+        }
+
+        [Fact]
         public void DeviceItemShowsTheVersionsInAbout()
         {
             using (var form = Connected())
