@@ -255,7 +255,9 @@ namespace konfigurator_2._0
 
         private void ustawieniaToolStripMenuItem_Click(object sender, EventArgs e)
         {
+            panelContainer.Visible = true;
             UstawieniaUC ustawieniaUC = new UstawieniaUC();
+            addUserControl(ustawieniaUC);
             ustawieniaUC.Show();
         }
 
