@@ -316,8 +316,7 @@ namespace konfigurator_2._0
         /// Writes the whole configuration as a fixed sequence of single-register writes. Each write
         /// is followed by a 200 ms pause so the device can answer before the next frame goes out;
         /// the progress bar advances after each step. The method returns early when the port is
-        /// closed. Any exception is swallowed, which ends the sequence at that point with no status
-        /// message.
+        /// closed. Any exception ends the sequence at that point and is reported as a failed save.
         /// </summary>
         private void senddata()
         {
@@ -512,6 +511,7 @@ namespace konfigurator_2._0
             #region catch can be used for debug
             catch
             {
+                error.Text = "Zapis konfiguracji nie powiódł się";
             }
             #endregion
         }
@@ -519,7 +519,7 @@ namespace konfigurator_2._0
         /// Reads the configuration back one register at a time. Each request is followed by a fixed
         /// 190 ms wait, and then whatever bytes are buffered are taken as the reply. Values are
         /// decoded from reply bytes 6 and 7. An exception from a short reply ends the whole read
-        /// with no status message, and fields not yet reached keep their previous text.
+        /// with a status message, and fields not yet reached keep their previous text.
         /// </summary>
         private void Readdata()
         {
@@ -705,6 +705,7 @@ namespace konfigurator_2._0
             #region catch can be used for debug
             catch
             {
+                error.Text = "Odczyt konfiguracji nie powiódł się";
             }
             #endregion
             
@@ -797,6 +798,7 @@ namespace konfigurator_2._0
             #region catch can be used for debug
             catch
             {
+                error.Text = "Odczyt wersji nie powiódł się";
             }
             #endregion
         }
