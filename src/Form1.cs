@@ -687,18 +687,15 @@ namespace konfigurator_2._0
                 rxdata = Epprom_readear();
                 Zak3_Min.Text = ((ushort)(rxdata[6] << 8 | rxdata[7])).ToString();
                 progressBar1.Value = 100;
-                                // Only value 1 is mapped. For any other phase code, the phase
-                                // selectors keep their current text.
+                                // The phase code is split back as senddata builds it: receiver 1 in
+                                // bits 0-1, receiver 2 in bits 2-3, receiver 3 in bits 4-5. A receiver
+                                // whose bits are 0 keeps its selector's current text.
                                 UInt16 decy81;
                 UInt16 v81 = Convert.ToUInt16(data81);
                 decy81 = v81;
-                switch(decy81)
-                {
-                    case 1: Wybor_fazy_L1.Text = "L1";
-                        break;
-
-
-                }
+                Wybor_fazy_L1.Text = new string[] { Wybor_fazy_L1.Text, "L1", "L2", "L3" }[decy81 & 3];
+                Wybor_fazy_L2.Text = new string[] { Wybor_fazy_L2.Text, "L1", "L2", "L3" }[decy81 >> 2 & 3];
+                Wybor_fazy_L3.Text = new string[] { Wybor_fazy_L3.Text, "L1", "L2", "L3" }[decy81 >> 4 & 3];
                 
                 
             }
