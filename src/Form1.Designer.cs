@@ -84,8 +84,8 @@ namespace konfigurator_2._0
             this.panelUstawieniaSterownika = new System.Windows.Forms.Panel();
             this.menuStrip1 = new System.Windows.Forms.MenuStrip();
             this.informacjeToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.adoutToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.asssToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.oUrządzeniuToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.oProgramieToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.panelWartoscParametrow.SuspendLayout();
             this.panelPower.SuspendLayout();
             this.panelVoltage.SuspendLayout();
@@ -875,25 +875,25 @@ namespace konfigurator_2._0
             // informacjeToolStripMenuItem
             // 
             this.informacjeToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
-            this.adoutToolStripMenuItem,
-            this.asssToolStripMenuItem});
+            this.oUrządzeniuToolStripMenuItem,
+            this.oProgramieToolStripMenuItem});
             this.informacjeToolStripMenuItem.Name = "informacjeToolStripMenuItem";
             this.informacjeToolStripMenuItem.Size = new System.Drawing.Size(79, 20);
             this.informacjeToolStripMenuItem.Text = "Informacje";
             // 
-            // adoutToolStripMenuItem
+            // oUrządzeniuToolStripMenuItem
             // 
-            this.adoutToolStripMenuItem.Name = "adoutToolStripMenuItem";
-            this.adoutToolStripMenuItem.Size = new System.Drawing.Size(180, 22);
-            this.adoutToolStripMenuItem.Text = "O urządzeniu";
-            this.adoutToolStripMenuItem.Click += new System.EventHandler(this.adoutToolStripMenuItem_Click);
+            this.oUrządzeniuToolStripMenuItem.Name = "oUrządzeniuToolStripMenuItem";
+            this.oUrządzeniuToolStripMenuItem.Size = new System.Drawing.Size(180, 22);
+            this.oUrządzeniuToolStripMenuItem.Text = "O urządzeniu";
+            this.oUrządzeniuToolStripMenuItem.Click += new System.EventHandler(this.oUrządzeniuToolStripMenuItem_Click);
             // 
-            // asssToolStripMenuItem
+            // oProgramieToolStripMenuItem
             // 
-            this.asssToolStripMenuItem.Name = "asssToolStripMenuItem";
-            this.asssToolStripMenuItem.Size = new System.Drawing.Size(180, 22);
-            this.asssToolStripMenuItem.Text = "O programie";
-            this.asssToolStripMenuItem.Click += new System.EventHandler(this.asssToolStripMenuItem_Click);
+            this.oProgramieToolStripMenuItem.Name = "oProgramieToolStripMenuItem";
+            this.oProgramieToolStripMenuItem.Size = new System.Drawing.Size(180, 22);
+            this.oProgramieToolStripMenuItem.Text = "O programie";
+            this.oProgramieToolStripMenuItem.Click += new System.EventHandler(this.oProgramieToolStripMenuItem_Click);
             // 
             // Form1
             // 
@@ -1003,7 +1003,7 @@ namespace konfigurator_2._0
         private System.Windows.Forms.Panel panelUstawieniaSterownika;
         private System.Windows.Forms.MenuStrip menuStrip1;
         private System.Windows.Forms.ToolStripMenuItem informacjeToolStripMenuItem;
-        private System.Windows.Forms.ToolStripMenuItem adoutToolStripMenuItem;
-        private System.Windows.Forms.ToolStripMenuItem asssToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem oUrządzeniuToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem oProgramieToolStripMenuItem;
     }
 }

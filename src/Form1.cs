@@ -743,7 +743,7 @@ namespace konfigurator_2._0
             #endregion
             return receivedData1;
         }
-        private void adoutToolStripMenuItem_Click(object sender, EventArgs e)
+        private void oUrządzeniuToolStripMenuItem_Click(object sender, EventArgs e)
         {
             Modbus modbus = new Modbus();
             try
@@ -799,7 +799,7 @@ namespace konfigurator_2._0
             }
             #endregion
         }
-        private void asssToolStripMenuItem_Click(object sender, EventArgs e)
+        private void oProgramieToolStripMenuItem_Click(object sender, EventArgs e)
         {
             About about = new About();
             about.Show();

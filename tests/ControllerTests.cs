@@ -71,7 +71,7 @@ namespace konfigurator_2._0.Tests
         {
             using (var form = new Form1())
             {
-                foreach (var handler in new[] { "buttonZapisz_Click", "buttonOdczytaj_Click", "adoutToolStripMenuItem_Click" })
+                foreach (var handler in new[] { "buttonZapisz_Click", "buttonOdczytaj_Click", "oUrządzeniuToolStripMenuItem_Click" })
                 {
                     FormDriver.Field<Label>(form, "error").Text = "";
                     FormDriver.Click(form, handler);
@@ -141,7 +141,7 @@ namespace konfigurator_2._0.Tests
         {
             using (var form = Connected())
             {
-                FormDriver.Field<ToolStripMenuItem>(form, "adoutToolStripMenuItem").PerformClick();
+                FormDriver.Field<ToolStripMenuItem>(form, "oUrządzeniuToolStripMenuItem").PerformClick();
                 var about = Assert.Single(Application.OpenForms.OfType<About>());
                 Assert.Equal("20001", FormDriver.Field<TextBox>(about, "Nr_device").Text);
                 Assert.Equal("10001", FormDriver.Field<TextBox>(about, "Id_chip").Text);
