@@ -69,10 +69,8 @@ namespace konfigurator_2._0
                                               "Regulacja mocy indywidualne dla faz - zarządzanie falownikiem"};
             // TrybName is indexed by SelectedIndex alone, so the first three titles are shown
             // whichever radio button is checked.
-            int tryb = Tryb.SelectedIndex;
-            titleMode.Text = TrybName[tryb];
-            string name_Tryb = (Tryb.SelectedIndex + 1).ToString();
-            int No_Tryb = Convert.ToInt32(name_Tryb);
+            titleMode.Text = TrybName[Tryb.SelectedIndex];
+            int No_Tryb = Tryb.SelectedIndex + 1;
          
             // Cases are 1-based, SelectedIndex + 1. Cases 1 to 3 toggle Enabled, while cases 4 to
             // 6 toggle Visible, so a panel hidden there stays hidden after returning to modes 1 to
