@@ -191,10 +191,10 @@ namespace konfigurator_2._0
         private void buttonCopyData_Click(object sender, EventArgs e)
         {
             // kopiowanie pierwszej za pamięci np. data1 do dwoch pamieci data2 i data3
-            NapiecieacL3_Max.Text = NapiecieacL3_Max.Text = NapiecieacL2_Max.Text = NapiecieacL1_Max.Text; // data 1 -> data 2 -> data3
-            NapiecieacL3_Min.Text = NapiecieacL3_Min.Text = NapiecieacL2_Min.Text = NapiecieacL1_Min.Text; // data 1 -> data 2 -> data3
-            Zak3_Max.Text = Zak3_Max.Text = Zak2_Max.Text = Zak1_Max.Text; // data 1 -> data 2 -> data3
-            Zak3_Min.Text = Zak3_Min.Text = Zak2_Min.Text = Zak1_Min.Text; // data 1 -> data 2 -> data3
+            NapiecieacL3_Max.Text = NapiecieacL2_Max.Text = NapiecieacL1_Max.Text; // data 1 -> data 2 -> data3
+            NapiecieacL3_Min.Text = NapiecieacL2_Min.Text = NapiecieacL1_Min.Text; // data 1 -> data 2 -> data3
+            Zak3_Max.Text = Zak2_Max.Text = Zak1_Max.Text; // data 1 -> data 2 -> data3
+            Zak3_Min.Text = Zak2_Min.Text = Zak1_Min.Text; // data 1 -> data 2 -> data3
         }
 
         /// <summary>
