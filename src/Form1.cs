@@ -532,12 +532,11 @@ namespace konfigurator_2._0
                 }
                 
                 ushort timedelay= 190;
-                string data81="";
-                byte[] rxdata = new byte[10]; 
+                ushort phaseCode;
+                byte[] rxdata;
                 progressBar1.Value = 0;
 
-                byte[] RXdata = new byte[10];
-                RXdata = Volt();
+                Volt();
                 // The 8080 request is sent twice and only the second reply is kept. The first
                 // exchange clears out anything left in the buffer from earlier traffic.
                 serialPort1.Write(modbus.frame(254, 4, 1, "8080", "8080"), 
@@ -611,7 +610,7 @@ namespace konfigurator_2._0
                     0, (modbus.frame(254, 6, 1, "4000", "8084").Length));
                 Thread.Sleep(timedelay);
                 rxdata = Epprom_readear();
-                data81 = ((ushort)(rxdata[6] << 8 | rxdata[7])).ToString();
+                phaseCode = (ushort)(rxdata[6] << 8 | rxdata[7]);
                 progressBar1.Value = 50;
                 serialPort1.Write(modbus.frame(254, 4, 1, "8085", "8085"),
                     0, (modbus.frame(254, 6, 1, "4000", "8085").Length));
@@ -685,15 +684,12 @@ namespace konfigurator_2._0
                 rxdata = Epprom_readear();
                 Zak3_Min.Text = ((ushort)(rxdata[6] << 8 | rxdata[7])).ToString();
                 progressBar1.Value = 100;
-                                // The phase code is split back as senddata builds it: receiver 1 in
-                                // bits 0-1, receiver 2 in bits 2-3, receiver 3 in bits 4-5. A receiver
-                                // whose bits are 0 keeps its selector's current text.
-                                UInt16 decy81;
-                UInt16 v81 = Convert.ToUInt16(data81);
-                decy81 = v81;
-                Wybor_fazy_L1.Text = new string[] { Wybor_fazy_L1.Text, "L1", "L2", "L3" }[decy81 & 3];
-                Wybor_fazy_L2.Text = new string[] { Wybor_fazy_L2.Text, "L1", "L2", "L3" }[decy81 >> 2 & 3];
-                Wybor_fazy_L3.Text = new string[] { Wybor_fazy_L3.Text, "L1", "L2", "L3" }[decy81 >> 4 & 3];
+                // The phase code is split back as senddata builds it: receiver 1 in
+                // bits 0-1, receiver 2 in bits 2-3, receiver 3 in bits 4-5. A receiver
+                // whose bits are 0 keeps its selector's current text.
+                Wybor_fazy_L1.Text = new string[] { Wybor_fazy_L1.Text, "L1", "L2", "L3" }[phaseCode & 3];
+                Wybor_fazy_L2.Text = new string[] { Wybor_fazy_L2.Text, "L1", "L2", "L3" }[phaseCode >> 2 & 3];
+                Wybor_fazy_L3.Text = new string[] { Wybor_fazy_L3.Text, "L1", "L2", "L3" }[phaseCode >> 4 & 3];
                 
                 
             }
