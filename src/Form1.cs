@@ -484,8 +484,7 @@ namespace konfigurator_2._0
                 Thread.Sleep(200);
                 progressBar1.Value = 100;
 
-                byte[] rxData = new byte[10];
-                rxData = Volt();
+                byte[] rxData = Volt();
                 // Success is decided only by the first eight bytes of whatever is buffered after
                 // the last write. A fallback array from Volt makes this comparison fail.
                 if (rxData[0] == 0xfe &&
@@ -749,7 +748,7 @@ namespace konfigurator_2._0
                 }
                 string versionsoft = "";
                 string versionhard = "";
-                byte[] recievedData = new byte[10];
+                byte[] rxdata;
                 byte[] initdata = new byte[10];
                 initdata[0] = 0xfe;
                 initdata[1] = 0x10;
@@ -769,19 +768,19 @@ namespace konfigurator_2._0
                 Thread.Sleep(200);
                 // As in Readdata, the first 9000 reply is read and then replaced by the reply to a
                 // repeated request.
-                recievedData = Epprom_readear();
+                rxdata = Epprom_readear();
                 serialPort1.Write(modbus.frame(254, 5, 1, "9000", "9000"), 
                     0, (modbus.frame(254, 6, 1, "9000", "9000").Length));
                 Thread.Sleep(200);
-                recievedData = Epprom_readear();
+                rxdata = Epprom_readear();
                 // Combines reply bytes 5, 6 and 7 into one number and prints it in hex. For
                 // example, 0x01, 0x02 and 0x03 give "10203".
-                versionsoft = ((uint)(recievedData[5] << 16 | recievedData[6] << 8 | recievedData[7])).ToString("X");
+                versionsoft = ((uint)(rxdata[5] << 16 | rxdata[6] << 8 | rxdata[7])).ToString("X");
                 serialPort1.Write(modbus.frame(254, 5, 1, "9001", "9001"), 
                     0, (modbus.frame(254, 6, 1, "9000", "9000").Length));
                 Thread.Sleep(200);
-                recievedData = Epprom_readear();
-                versionhard = ((uint)(recievedData[5] << 16 | recievedData[6] << 8 | recievedData[7])).ToString("X");
+                rxdata = Epprom_readear();
+                versionhard = ((uint)(rxdata[5] << 16 | rxdata[6] << 8 | rxdata[7])).ToString("X");
                 About about = new About();
                 about.Reload_about(versionsoft, versionhard);
                 about.Show();
